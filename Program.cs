@@ -16,5 +16,5 @@ void Send(string message) {
 
 Send("Awake");
 Send("Start");
-for (int frame = 0; frame < int.Parse(args[2]); frame++)
+for (int frame = int.Parse(args[2]); frame > 0; frame--)
 	Send("Update");
